@@ -58,7 +58,7 @@ namespace LoginFrame
                 return;
             }
             dgv_Info.DataSource = dt;
-            lbl_Page.Text = string.Format("第{0}/{1}页  共{2}条记录", NowPage, AllPage, DataCount);
+            lbl_Page.Text = string.Format("第{0}/{1}页  共{2}条记录", NowPage, Math.Max(AllPage, 1), DataCount);
         }
 
         /// <summary>
