@@ -27,6 +27,21 @@ namespace DAL
         }
 
         /// <summary>
+        /// 执行添加语句，记录无法保存（如编号已存在）时返回 false
+        /// </summary>
+        public static bool TryExecuteNonQuery(string sql, object values)
+        {
+            try
+            {
+                return ExecuteNonQuery(sql, values) > 0;
+            }
+            catch (MySqlException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
         /// 执行查询语句，返回数据集
         /// </summary>
         public static DataSet GetDataSet(string sql, object values = null)

@@ -1,5 +1,4 @@
 using System.Data;
-using MySqlConnector;
 
 namespace DAL
 {
@@ -12,14 +11,7 @@ namespace DAL
         {
             string sql = "insert into classInfo(classNumber,className,classSpecialFieldNumber,classBirthDate,classTeacherCharge,classTelephone,classMemo)"
                 + " values(@classNumber,@className,@classSpecialFieldNumber,@classBirthDate,@classTeacherCharge,@classTelephone,@classMemo)";
-            try
-            {
-                return DBHelper.ExecuteNonQuery(sql, classInfo) > 0;
-            }
-            catch (MySqlException)
-            {
-                return false;
-            }
+            return DBHelper.TryExecuteNonQuery(sql, classInfo);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Data;
-using MySqlConnector;
 
 namespace DAL
 {
@@ -12,14 +11,7 @@ namespace DAL
         {
             string sql = "insert into courseInfo(courseNumber,courseName,courseTeacher,courseTime,coursePlace,courseScore,courseMemo)"
                 + " values(@courseNumber,@courseName,@courseTeacher,@courseTime,@coursePlace,@courseScore,@courseMemo)";
-            try
-            {
-                return DBHelper.ExecuteNonQuery(sql, courseInfo_RALLAFEN) > 0;
-            }
-            catch (MySqlException)
-            {
-                return false;
-            }
+            return DBHelper.TryExecuteNonQuery(sql, courseInfo_RALLAFEN);
         }
 
         /// <summary>

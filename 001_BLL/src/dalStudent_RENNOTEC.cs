@@ -1,5 +1,4 @@
 using System.Data;
-using MySqlConnector;
 
 namespace DAL
 {
@@ -12,14 +11,7 @@ namespace DAL
         {
             string sql = "insert into studentInfo(studentNumber,studentName,studentPassword,studentSex,studentClassNumber,studentBirthday,studentState,studentPhoto,studentTelephone,studentEmail,studentQQ,studentAddress,studentMemo)"
                 + " values(@studentNumber,@studentName,@studentPassword,@studentSex,@studentClassNumber,@studentBirthday,@studentState,@studentPhoto,@studentTelephone,@studentEmail,@studentQQ,@studentAddress,@studentMemo)";
-            try
-            {
-                return DBHelper.ExecuteNonQuery(sql, student_RENNOTEC) > 0;
-            }
-            catch (MySqlException)
-            {
-                return false;
-            }
+            return DBHelper.TryExecuteNonQuery(sql, student_RENNOTEC);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Data;
-using MySqlConnector;
 
 namespace DAL
 {
@@ -12,14 +11,7 @@ namespace DAL
         {
             string sql = "insert into teacherInfo(teacherNumber,teacherName,teacherPassword,teacherSex,teacherBirthday,teacherArriveDate,teacherCardNumber,teacherPhone,teacherPhoto,teacherAddress,teacherMemo)"
                 + " values(@teacherNumber,@teacherName,@teacherPassword,@teacherSex,@teacherBirthday,@teacherArriveDate,@teacherCardNumber,@teacherPhone,@teacherPhoto,@teacherAddress,@teacherMemo)";
-            try
-            {
-                return DBHelper.ExecuteNonQuery(sql, teacher_RENNOTEC) > 0;
-            }
-            catch (MySqlException)
-            {
-                return false;
-            }
+            return DBHelper.TryExecuteNonQuery(sql, teacher_RENNOTEC);
         }
 
         /// <summary>
