@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 窗体在 Xvfb 下按程序的方式打开；不点击以消息框结束的按钮
+    /// 窗体在 Xvfb 下按程序的方式打开；弹出的消息框由计时器关闭
     /// </summary>
     public class FormTests
     {
@@ -31,6 +31,34 @@ namespace Tests
         static void Click(Form form, string button)
         {
             Find<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// 点击按钮并关闭其间弹出的消息框，返回消息框的个数
+        /// </summary>
+        static int ClickAndCloseMessages(Form form, string button)
+        {
+            int messages = 0;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form message in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        messages++;
+                        message.Close();
+                    }
+                };
+                timer.Start();
+                Click(form, button);
+            }
+            return messages;
+        }
+
+        static void Fill(Form form, params string[] textBoxes)
+        {
+            foreach (string name in textBoxes)
+                Find<TextBox>(form, name).Text = "ZZ9";
         }
 
         [Fact]
@@ -117,6 +145,93 @@ namespace Tests
                 bllStudent_RENNOTEC.DelStudent_RENNOTEC("ZZS1");
                 bllTeacher_RENNOTEC.DelTeacher_RENNOTEC("ZZT1");
                 bllCourseInfo_RALLAFEN.DelCourseInfo_RALLAFEN("ZZK1");
+            }
+        }
+
+        [Fact]
+        public void SaveWithNoListChoice_WarnsAndKeepsTheForm()
+        {
+            try
+            {
+                var addForms = new[] {
+                    Tuple.Create<Form, string[]>(new FrmAddClassInfo(), new[] { "txt_classNumber", "txt_className" }),
+                    Tuple.Create<Form, string[]>(new FrmAddStudent_RENNOTEC(), new[] { "txt_studentNumber", "txt_studentName", "txt_studentPassword", "txt_studentSex" }),
+                    Tuple.Create<Form, string[]>(new FrmAddCourseInfo_RALLAFEN(), new[] { "txt_courseNumber", "txt_courseName", "txt_courseScore" }) };
+                foreach (var add in addForms)
+                {
+                    using (add.Item1)
+                    {
+                        add.Item1.Show();
+                        Fill(add.Item1, add.Item2);
+                        add.Item1.Controls.OfType<ComboBox>().Single().SelectedIndex = -1;
+                        Assert.Equal(1, ClickAndCloseMessages(add.Item1, "Btn_Add"));
+                        Assert.True(add.Item1.Visible);
+                    }
+                }
+                Assert.Null(bllClassInfo.getSomeClassInfo("ZZ9"));
+                Assert.Null(bllStudent_RENNOTEC.getSomeStudent_RENNOTEC("ZZ9"));
+                Assert.Null(bllCourseInfo_RALLAFEN.getSomeCourseInfo_RALLAFEN("ZZ9"));
+
+                // 已存的专业、班级、教师不在列表中
+                var classInfo = BllTests.NewClass("ZZC1", "无专业班级");
+                classInfo.classSpecialFieldNumber = "ZZ-none";
+                bllClassInfo.AddClassInfo(classInfo);
+                var student = BllTests.NewStudent("ZZS1", "无班级学生", "ZZ-none");
+                student.studentPhoto = null;
+                bllStudent_RENNOTEC.AddStudent_RENNOTEC(student);
+                bllCourseInfo_RALLAFEN.AddCourseInfo_RALLAFEN(BllTests.NewCourse("ZZK1", "无教师课程", "ZZ-none"));
+                foreach (Form form in new Form[] {
+                    new FrmEditClassInfo("ZZC1", new FrmQueryClassInfo()), new FrmEditStudent_RENNOTEC("ZZS1", new FrmQueryStudent_RENNOTEC()),
+                    new FrmEditCourseInfo_RALLAFEN("ZZK1", new FrmQueryCourseInfo_RALLAFEN()) })
+                {
+                    using (form)
+                    {
+                        form.Show();
+                        Assert.Equal(1, ClickAndCloseMessages(form, "Btn_Update"));
+                        Assert.True(form.Visible);
+                    }
+                }
+                Assert.Equal("ZZ-none", bllClassInfo.getSomeClassInfo("ZZC1").classSpecialFieldNumber);
+                Assert.Equal("ZZ-none", bllStudent_RENNOTEC.getSomeStudent_RENNOTEC("ZZS1").studentClassNumber);
+                Assert.Equal("ZZ-none", bllCourseInfo_RALLAFEN.getSomeCourseInfo_RALLAFEN("ZZK1").courseTeacher);
+            }
+            finally
+            {
+                BllTests.DeleteClass("ZZC1");
+                bllStudent_RENNOTEC.DelStudent_RENNOTEC("ZZS1");
+                bllCourseInfo_RALLAFEN.DelCourseInfo_RALLAFEN("ZZK1");
+                BllTests.DeleteClass("ZZ9");
+                bllStudent_RENNOTEC.DelStudent_RENNOTEC("ZZ9");
+                bllCourseInfo_RALLAFEN.DelCourseInfo_RALLAFEN("ZZ9");
+            }
+        }
+
+        [Fact]
+        public void EditForms_WithoutStoredPhoto_ShowTheWholeRecord()
+        {
+            try
+            {
+                var student = BllTests.NewStudent("ZZS1", "无照片学生");
+                student.studentPhoto = null;
+                bllStudent_RENNOTEC.AddStudent_RENNOTEC(student);
+                var teacher = BllTests.NewTeacher("ZZT1", "无照片教师");
+                teacher.teacherPhoto = new byte[0];
+                bllTeacher_RENNOTEC.AddTeacher_RENNOTEC(teacher);
+                using (var form = new FrmEditStudent_RENNOTEC("ZZS1", new FrmQueryStudent_RENNOTEC()))
+                {
+                    form.Show();
+                    Assert.Equal("备注", Find<TextBox>(form, "txt_studentMemo").Text);
+                }
+                using (var form = new FrmEditTeacher_RENNOTEC("ZZT1", new FrmQueryTeacher_RENNOTEC()))
+                {
+                    form.Show();
+                    Assert.Equal("备注", Find<TextBox>(form, "txt_teacherMemo").Text);
+                }
+            }
+            finally
+            {
+                bllStudent_RENNOTEC.DelStudent_RENNOTEC("ZZS1");
+                bllTeacher_RENNOTEC.DelTeacher_RENNOTEC("ZZT1");
             }
         }
 

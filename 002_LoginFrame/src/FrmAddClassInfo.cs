@@ -65,8 +65,14 @@ namespace LoginFrame
                 else
                 {
                     classInfo.className = this.txt_className.Text;
-                    // SelectedValue is the specialFieldNumber column bound in Load. If the list is
-                    // empty and nothing is selected, SelectedValue is null and ToString throws.
+                    // SelectedValue is the specialFieldNumber column bound in Load. It is null when
+                    // the list is empty or nothing is selected.
+                    if (this.cb_classSpecialFieldNumber.SelectedValue == null)
+                    {
+                        MessageBox.Show("请选择所属专业!");
+                        this.cb_classSpecialFieldNumber.Focus();
+                        return;
+                    }
                     classInfo.classSpecialFieldNumber = this.cb_classSpecialFieldNumber.SelectedValue.ToString();
                     classInfo.classBirthDate = this.dtp_classBirthDate.Value;
                     classInfo.classTeacherCharge = this.txt_classTeacherCharge.Text;

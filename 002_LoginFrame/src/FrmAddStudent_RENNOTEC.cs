@@ -84,6 +84,12 @@ namespace LoginFrame
                 return;
             }
             student_RENNOTEC.studentSex = txt_studentSex.Text;
+            if (cb_studentClassNumber.SelectedValue == null)
+            {
+                MessageBox.Show("请选择所在班级!");
+                cb_studentClassNumber.Focus();
+                return;
+            }
             // Gives classNumber, not the displayed className, because Load sets ValueMember to
             // that column.
             student_RENNOTEC.studentClassNumber =cb_studentClassNumber.SelectedValue.ToString();

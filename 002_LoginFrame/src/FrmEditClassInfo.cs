@@ -34,6 +34,12 @@ namespace LoginFrame
                 return;
             }
             classInfo.className = txt_className.Text;
+            if (cb_classSpecialFieldNumber.SelectedValue == null)
+            {
+                MessageBox.Show("请选择所属专业!");
+                cb_classSpecialFieldNumber.Focus();
+                return;
+            }
             classInfo.classSpecialFieldNumber = cb_classSpecialFieldNumber.SelectedValue.ToString();
             classInfo.classBirthDate = dtp_classBirthDate.Value;
             classInfo.classTeacherCharge = txt_classTeacherCharge.Text;

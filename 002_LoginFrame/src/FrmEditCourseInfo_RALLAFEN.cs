@@ -47,6 +47,12 @@ namespace LoginFrame
             else
             {
                 courseInfo_RALLAFEN.courseName = txt_courseName.Text;
+                if (cb_courseTeacher.SelectedValue == null)
+                {
+                    MessageBox.Show("请选择上课老师!");
+                    cb_courseTeacher.Focus();
+                    return;
+                }
                 courseInfo_RALLAFEN.courseTeacher = cb_courseTeacher.SelectedValue.ToString();
                 courseInfo_RALLAFEN.courseTime = txt_courseTime.Text;
                 courseInfo_RALLAFEN.coursePlace = txt_coursePlace.Text;

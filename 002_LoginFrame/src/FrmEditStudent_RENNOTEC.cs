@@ -54,6 +54,12 @@ namespace LoginFrame
                     else
                     {
                         student_RENNOTEC.studentSex = txt_studentSex.Text;
+                        if (cb_studentClassNumber.SelectedValue == null)
+                        {
+                            MessageBox.Show("请选择所在班级!");
+                            cb_studentClassNumber.Focus();
+                            return;
+                        }
                         // This yields classNumber, not the displayed className.
                         student_RENNOTEC.studentClassNumber = cb_studentClassNumber.SelectedValue.ToString();
                         student_RENNOTEC.studentBirthday = dtp_studentBirthday.Value;
@@ -135,9 +141,12 @@ namespace LoginFrame
 
             byte[] buff = student_RENNOTEC.studentPhoto;
             // The stream stays open because an Image created from a stream needs that stream for
-            // the image's lifetime.
-            MemoryStream ms = new MemoryStream(buff);
-            pictureBox_studentPhoto.Image = Image.FromStream(ms);
+            // the image's lifetime. A student stored without a photo shows none.
+            if (buff != null && buff.Length > 0)
+            {
+                MemoryStream ms = new MemoryStream(buff);
+                pictureBox_studentPhoto.Image = Image.FromStream(ms);
+            }
 
             txt_studentTelephone.Text = student_RENNOTEC.studentTelephone;
             txt_studentEmail.Text = student_RENNOTEC.studentEmail;

@@ -119,9 +119,12 @@ namespace LoginFrame
             txt_teacherPhone.Text = teacher_RENNOTEC.teacherPhone;
             byte[] bytearray = teacher_RENNOTEC.teacherPhoto;
             // The stream is left open because an image built with Image.FromStream needs its
-            // stream for the image's lifetime.
-            MemoryStream memoryStream = new MemoryStream(bytearray);
-            pictureBox_teacherPhoto.Image = System.Drawing.Image.FromStream(memoryStream);
+            // stream for the image's lifetime. A teacher stored without a photo shows none.
+            if (bytearray != null && bytearray.Length > 0)
+            {
+                MemoryStream memoryStream = new MemoryStream(bytearray);
+                pictureBox_teacherPhoto.Image = System.Drawing.Image.FromStream(memoryStream);
+            }
             txt_teacherAddress.Text = teacher_RENNOTEC.teacherAddress;
             txt_teacherMemo.Text = teacher_RENNOTEC.teacherMemo;
         }
