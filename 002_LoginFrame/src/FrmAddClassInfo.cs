@@ -191,9 +191,9 @@ namespace LoginFrame
             this.label4.Text = "成立日期：";
 
             this.dtp_classBirthDate.Location = new System.Drawing.Point(194, 149);
-            this.txt_classBirthDate.Name = "dtp_classBirthDate";
-            this.txt_classBirthDate.Size = new System.Drawing.Size(208, 21);
-            this.txt_classBirthDate.TabIndex = 7;
+            this.dtp_classBirthDate.Name = "dtp_classBirthDate";
+            this.dtp_classBirthDate.Size = new System.Drawing.Size(208, 21);
+            this.dtp_classBirthDate.TabIndex = 7;
             // 
             // label5
             // 

@@ -36,16 +36,23 @@ namespace LoginFrame
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     txt_studentPhoto.Text = f.FileName;
+                    Image oldImage = pictureBox_studentPhoto.Image;
                     pictureBox_studentPhoto.Image = Image.FromFile(txt_studentPhoto.Text);
+                    oldImage.Dispose();
                     pictureBox_studentPhoto.SizeMode = PictureBoxSizeMode.StretchImage;
                     FileStream fs = new FileStream(f.FileName, FileMode.Open, FileAccess.Read);
                     BinaryReader br = new BinaryReader(fs);
                     student_RENNOTEC.studentPhoto = br.ReadBytes((int)fs.Length);
+                    br.Close();
                 }
             }
             catch
             {
                 MessageBox.Show("请选择正确的图片格式", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            finally
+            {
+                f.Dispose();
             }
         }
 
@@ -125,6 +132,7 @@ namespace LoginFrame
             FileStream fs = new FileStream("pic/NoImage.jpg", FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
             student_RENNOTEC.studentPhoto = br.ReadBytes((int)fs.Length);
+            br.Close();
         }
     }
 }

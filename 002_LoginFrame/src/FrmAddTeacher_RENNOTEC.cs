@@ -67,18 +67,25 @@ namespace LoginFrame
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     this.txt_teacherPhoto.Text = f.FileName;
+                    System.Drawing.Image oldImage = this.pictureBox_teacherPhoto.Image;
                     this.pictureBox_teacherPhoto.Image = System.Drawing.Image.FromFile(txt_teacherPhoto.Text);
+                    oldImage.Dispose();
                     this.pictureBox_teacherPhoto.SizeMode = PictureBoxSizeMode.StretchImage;
                     FileStream read = new FileStream(f.FileName, FileMode.Open, FileAccess.Read);
                     BinaryReader br = new BinaryReader(read);
                     // Reads the whole file in one call. The length is cast to int, so the file
                     // must be under 2 GB.
                     teacher_RENNOTEC.teacherPhoto = br.ReadBytes((int)read.Length);
+                    br.Close();
                 }
             }
             catch
             {
                 MessageBox.Show("请选择正确的图片格式", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            finally
+            {
+                f.Dispose();
             }
         }
         #endregion
@@ -152,6 +159,7 @@ namespace LoginFrame
             FileStream read = new FileStream("pic/NoImage.jpg", FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(read);
             teacher_RENNOTEC.teacherPhoto = br.ReadBytes((int)read.Length);
+            br.Close();
         }
         #endregion
 
@@ -273,9 +281,9 @@ namespace LoginFrame
             this.label5.Text = "出生日期：";
 
             this.dtp_teacherBirthday.Location = new System.Drawing.Point(194, 184);
-            this.txt_teacherBirthday.Name = "dtp_teacherBirthday";
-            this.txt_teacherBirthday.Size = new System.Drawing.Size(208, 21);
-            this.txt_teacherBirthday.TabIndex = 9;
+            this.dtp_teacherBirthday.Name = "dtp_teacherBirthday";
+            this.dtp_teacherBirthday.Size = new System.Drawing.Size(208, 21);
+            this.dtp_teacherBirthday.TabIndex = 9;
             // 
             // label6
             // 
@@ -292,9 +300,9 @@ namespace LoginFrame
             this.label6.Text = "入职日期：";
 
             this.dtp_teacherArriveDate.Location = new System.Drawing.Point(194, 219);
-            this.txt_teacherArriveDate.Name = "dtp_teacherArriveDate";
-            this.txt_teacherArriveDate.Size = new System.Drawing.Size(208, 21);
-            this.txt_teacherArriveDate.TabIndex = 11;
+            this.dtp_teacherArriveDate.Name = "dtp_teacherArriveDate";
+            this.dtp_teacherArriveDate.Size = new System.Drawing.Size(208, 21);
+            this.dtp_teacherArriveDate.TabIndex = 11;
             // 
             // label7
             // 

@@ -113,9 +113,9 @@ namespace LoginFrame
                 this.label6.TabIndex = 10;
                 this.label6.Text = "出生日期：";
                 this.dtp_studentBirthday.Location = new System.Drawing.Point(194, 219);
-                this.txt_studentBirthday.Name = "dtp_studentBirthday";
-                this.txt_studentBirthday.Size = new System.Drawing.Size(208, 21);
-                this.txt_studentBirthday.TabIndex = 11;
+                this.dtp_studentBirthday.Name = "dtp_studentBirthday";
+                this.dtp_studentBirthday.Size = new System.Drawing.Size(208, 21);
+                this.dtp_studentBirthday.TabIndex = 11;
                 this.label7 = new System.Windows.Forms.Label();
                 this.txt_studentState = new System.Windows.Forms.TextBox();
                 this.Controls.Add(this.label7);

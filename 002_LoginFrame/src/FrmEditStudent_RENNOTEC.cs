@@ -99,7 +99,9 @@ namespace LoginFrame
                     txt_studentPhoto.Text = dlg.FileName;
                     // A file that is not an image throws here and reaches the catch, leaving the
                     // path in the text box and the stored photo unchanged.
+                    Image oldImage = pictureBox_studentPhoto.Image;
                     pictureBox_studentPhoto.Image = Image.FromFile(txt_studentPhoto.Text);
+                    if (oldImage != null) oldImage.Dispose();
                     pictureBox_studentPhoto.SizeMode = PictureBoxSizeMode.StretchImage;
                     //实例化一个文件流--->与上传的文件相关联
                     FileStream fs = new FileStream(dlg.FileName, FileMode.Open, FileAccess.Read);
@@ -107,12 +109,16 @@ namespace LoginFrame
                     BinaryReader br = new BinaryReader(fs);
                     //把文流读到数组里
                     student_RENNOTEC.studentPhoto = br.ReadBytes((int)fs.Length);
+                    br.Close();
 
                     
                 }
             }
             catch {
                 MessageBox.Show("请选择正确的图片格式", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            finally {
+                dlg.Dispose();
             }
         }
 

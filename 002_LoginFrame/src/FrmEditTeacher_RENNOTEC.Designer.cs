@@ -132,12 +132,9 @@ namespace LoginFrame
             // dtp_teacherBirthday
             // 
             this.dtp_teacherBirthday.Location = new System.Drawing.Point(194, 184);
-            // 
-            // txt_teacherBirthday
-            // 
-            this.txt_teacherBirthday.Name = "dtp_teacherBirthday";
-            this.txt_teacherBirthday.Size = new System.Drawing.Size(208, 21);
-            this.txt_teacherBirthday.TabIndex = 9;
+            this.dtp_teacherBirthday.Name = "dtp_teacherBirthday";
+            this.dtp_teacherBirthday.Size = new System.Drawing.Size(208, 21);
+            this.dtp_teacherBirthday.TabIndex = 9;
             // 
             // label6
             // 
@@ -151,12 +148,9 @@ namespace LoginFrame
             // dtp_teacherArriveDate
             // 
             this.dtp_teacherArriveDate.Location = new System.Drawing.Point(194, 219);
-            // 
-            // txt_teacherArriveDate
-            // 
-            this.txt_teacherArriveDate.Name = "dtp_teacherArriveDate";
-            this.txt_teacherArriveDate.Size = new System.Drawing.Size(208, 21);
-            this.txt_teacherArriveDate.TabIndex = 11;
+            this.dtp_teacherArriveDate.Name = "dtp_teacherArriveDate";
+            this.dtp_teacherArriveDate.Size = new System.Drawing.Size(208, 21);
+            this.dtp_teacherArriveDate.TabIndex = 11;
             // 
             // label7
             // 

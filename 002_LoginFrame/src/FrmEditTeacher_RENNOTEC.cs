@@ -85,17 +85,24 @@ namespace LoginFrame
                     txt_teacherPhoto.Text = openFileDialog.FileName;
                     // The image is decoded before the bytes are read. A file that is not a valid
                     // image throws here, and the catch keeps the previous photo bytes.
+                    System.Drawing.Image oldImage = pictureBox_teacherPhoto.Image;
                     pictureBox_teacherPhoto.Image = System.Drawing.Image.FromFile(txt_teacherPhoto.Text);
+                    if (oldImage != null) oldImage.Dispose();
                     pictureBox_teacherPhoto.SizeMode = PictureBoxSizeMode.StretchImage;
                     FileStream fStream = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.Read);
                     BinaryReader bReader = new BinaryReader(fStream);
                     // The raw file bytes are stored, not the stretched display image.
                     teacher_RENNOTEC.teacherPhoto = bReader.ReadBytes((int)fStream.Length);
+                    bReader.Close();
                 }
             }
             catch
             {
                 MessageBox.Show("请选择正确的图片格式", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            finally
+            {
+                openFileDialog.Dispose();
             }
         }
         /// <summary>
