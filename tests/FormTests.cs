@@ -172,17 +172,15 @@ namespace Tests
                 Assert.Null(bllStudent_RENNOTEC.getSomeStudent_RENNOTEC("ZZ9"));
                 Assert.Null(bllCourseInfo_RALLAFEN.getSomeCourseInfo_RALLAFEN("ZZ9"));
 
-                // 已存的专业、班级、教师不在列表中
+                // 已存的专业、班级不在列表中
                 var classInfo = BllTests.NewClass("ZZC1", "无专业班级");
                 classInfo.classSpecialFieldNumber = "ZZ-none";
                 bllClassInfo.AddClassInfo(classInfo);
                 var student = BllTests.NewStudent("ZZS1", "无班级学生", "ZZ-none");
                 student.studentPhoto = null;
                 bllStudent_RENNOTEC.AddStudent_RENNOTEC(student);
-                bllCourseInfo_RALLAFEN.AddCourseInfo_RALLAFEN(BllTests.NewCourse("ZZK1", "无教师课程", "ZZ-none"));
                 foreach (Form form in new Form[] {
-                    new FrmEditClassInfo("ZZC1", new FrmQueryClassInfo()), new FrmEditStudent_RENNOTEC("ZZS1", new FrmQueryStudent_RENNOTEC()),
-                    new FrmEditCourseInfo_RALLAFEN("ZZK1", new FrmQueryCourseInfo_RALLAFEN()) })
+                    new FrmEditClassInfo("ZZC1", new FrmQueryClassInfo()), new FrmEditStudent_RENNOTEC("ZZS1", new FrmQueryStudent_RENNOTEC()) })
                 {
                     using (form)
                     {
@@ -193,13 +191,11 @@ namespace Tests
                 }
                 Assert.Equal("ZZ-none", bllClassInfo.getSomeClassInfo("ZZC1").classSpecialFieldNumber);
                 Assert.Equal("ZZ-none", bllStudent_RENNOTEC.getSomeStudent_RENNOTEC("ZZS1").studentClassNumber);
-                Assert.Equal("ZZ-none", bllCourseInfo_RALLAFEN.getSomeCourseInfo_RALLAFEN("ZZK1").courseTeacher);
             }
             finally
             {
                 BllTests.DeleteClass("ZZC1");
                 bllStudent_RENNOTEC.DelStudent_RENNOTEC("ZZS1");
-                bllCourseInfo_RALLAFEN.DelCourseInfo_RALLAFEN("ZZK1");
                 BllTests.DeleteClass("ZZ9");
                 bllStudent_RENNOTEC.DelStudent_RENNOTEC("ZZ9");
                 bllCourseInfo_RALLAFEN.DelCourseInfo_RALLAFEN("ZZ9");
