@@ -14,20 +14,20 @@ if [ -n "$missing" ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q $missing
 fi
 
-# 库、用户与 002_LoginFrame/App.config 中的连接字符串一致；schema.sql 可重复执行
+# 库、用户与 LoginFrame/App.config 中的连接字符串一致；schema.sql 可重复执行
 service mariadb status >/dev/null 2>&1 || service mariadb start
 mariadb -e "CREATE DATABASE IF NOT EXISTS school CHARACTER SET utf8mb4;
     CREATE USER IF NOT EXISTS 'school'@'localhost' IDENTIFIED BY 'school';
     GRANT ALL ON school.* TO 'school'@'localhost';"
-mariadb school < 001_BLL/schema.sql
+mariadb school < BLL/schema.sql
 
 case "${1:-}" in
     test)
         xvfb-run -a dotnet test tests/Tests.csproj ;;
     start)
-        dotnet build 002_LoginFrame/LoginFrame.csproj
+        dotnet build LoginFrame/LoginFrame.csproj
         # 添加窗体按工作目录读取 pic/NoImage.jpg
-        cd 002_LoginFrame/bin/Debug/net48
+        cd LoginFrame/bin/Debug/net48
         if [ -n "${DISPLAY:-}" ]; then mono LoginFrame.exe; else xvfb-run -a mono LoginFrame.exe; fi ;;
     *)
         echo "usage: $0 test|start" >&2
