@@ -88,9 +88,8 @@ namespace LoginFrame
                 }
             }
 
-            #endregion
-
         }
+        #endregion
         #region VS生成代码
         /// <summary> 
         /// Clean up any resources being used.
